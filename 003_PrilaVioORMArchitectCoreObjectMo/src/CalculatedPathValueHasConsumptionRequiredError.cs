@@ -18,7 +18,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 
 using Microsoft.VisualStudio.Modeling;
-using Microsoft.VisualStudio.Modeling.Diagrams;
 
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
 {

@@ -19,14 +19,10 @@ using System.Security.Policy;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using Microsoft.VisualStudio.Modeling.Diagrams;
-using Microsoft.VisualStudio.Modeling.Shell;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.TextManager.Interop;
 using PrilaVio.ORMArchitect.Framework;
-using PrilaVio.ORMArchitect.Framework.Design;
 using PrilaVio.ORMArchitect.Core.ObjectModel;
-using PrilaVio.ORMArchitect.Core.Shell;
 
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
 {
@@ -34,9 +30,9 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
     /// Represents a reference from a <see cref="ModelNote"/> to a <see cref="FactType"/> that the note refers to.
     /// </summary>
     [CLSCompliant(true)]
-    [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-    [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-    [DomainModelOwner(typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel))]
+    [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+    [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+    [DomainModelOwner(typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel))]
     [DomainObjectId("a6f1eb10-f929-4389-b584-38dfe11a85c2")]
     [DomainRelationship]
     public class ModelNoteReferencesFactType : ModelNoteReferencesModelElement
@@ -87,8 +83,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
         /// </summary>
         [DomainObjectId("b2d991e2-3f04-4471-93f5-72d4e4ddf087")]
         [DomainRole(DomainRoleOrder.Source, PropertyName = "FactTypeCollection", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Note.PropertyDisplayName", Multiplicity = Multiplicity.ZeroMany, PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy)]
-        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Note.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Note.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Note.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Note.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
         public override global::PrilaVio.ORMArchitect.Core.ObjectModel.ModelNote Note
         {
             // Both accessors go to the store with NoteDomainRoleId, the source role of this
@@ -127,8 +123,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
         /// </summary>
         [DomainObjectId("c176868f-94e3-4f5e-a855-a33ca7d6544b")]
         [DomainRole(DomainRoleOrder.Target, RolePlayer = typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.FactType), PropertyName = "ModelNoteCollection", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Element.PropertyDisplayName", Multiplicity = Multiplicity.ZeroMany, PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy)]
-        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Element.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Element.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Element.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesFactType/Element.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
         public override global::Microsoft.VisualStudio.Modeling.ModelElement Element
         {
             // Element is typed ModelElement because the base property is declared that way. The

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using Microsoft.VisualStudio.Modeling.Diagrams;
 
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
 {
@@ -21,9 +20,9 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
     /// Represents a reference from a <see cref="ModelNote"/> to a <see cref="ObjectType"/> that the note refers to.
     /// </summary>
     [CLSCompliant(true)]
-    [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-    [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-    [DomainModelOwner(typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel))]
+    [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+    [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+    [DomainModelOwner(typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel))]
     [DomainObjectId("cb83fd24-7819-4c34-af59-b4e14ae3be8f")]
     [DomainRelationship]
     public class ModelNoteReferencesObjectType : ModelNoteReferencesModelElement
@@ -74,8 +73,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
         /// </summary>
         [DomainObjectId("c1350acb-4cb5-444e-8e97-76e525006233")]
         [DomainRole(DomainRoleOrder.Source, PropertyName = "ObjectTypeCollection", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Note.PropertyDisplayName", Multiplicity = Multiplicity.ZeroMany, PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy)]
-        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Note.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Note.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Note.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Note.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
         public override global::PrilaVio.ORMArchitect.Core.ObjectModel.ModelNote Note
         {
             // Both accessors use NoteDomainRoleId of this class, the source role, and
@@ -110,8 +109,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
         /// </summary>
         [DomainObjectId("fe3bf94e-b5b1-4152-8f73-2fbc16c08be6")]
         [DomainRole(DomainRoleOrder.Target, RolePlayer = typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ObjectType), PropertyName = "ModelNoteCollection", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Element.PropertyDisplayName", Multiplicity = Multiplicity.ZeroMany, PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy)]
-        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Element.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
-        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Element.Description", typeof(global::PrilaVio.ORMArchitect.Core.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DisplayNameResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Element.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
+        [DescriptionResource("PrilaVio.ORMArchitect.Core.ObjectModel.ModelNoteReferencesObjectType/Element.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel),"PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
         public override global::Microsoft.VisualStudio.Modeling.ModelElement Element
         {
             // Element is typed ModelElement because the base property is. The role attribute above

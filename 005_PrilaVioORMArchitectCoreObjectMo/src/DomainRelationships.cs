@@ -7,7 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using Microsoft.VisualStudio.Modeling.Diagrams;
 
 using PrilaVio.ORMArchitect.Core.ObjectModel;
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
