@@ -172,5 +172,8 @@ public class JobTests
 		Assert.Same(definitions[3], ValueConstraintHasDefinition.GetDefinition(valueConstraint));
 		Assert.Same(cardinality, CardinalityConstraintHasDefinition.GetCardinalityConstraint(definitions[4]));
 		Assert.Same(definitions[5], ElementGroupingHasDefinition.GetDefinition(grouping));
+		// A set comparison constraint may have no Definition.
+		DomainRoleAttribute setComparisonRole = (DomainRoleAttribute)System.Attribute.GetCustomAttribute(typeof(SetComparisonConstraintHasDefinition).GetProperty("SetComparisonConstraint"), typeof(DomainRoleAttribute));
+		Assert.Equal(Multiplicity.ZeroOne, setComparisonRole.Multiplicity);
 	}
 }

@@ -87,7 +87,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("e97bb07f-315b-4038-b89c-a8d38673422a")]
 		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="Definition", PropertyDisplayNameKey="PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition/Se" +
-			"tComparisonConstraint.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.One)]
+			"tComparisonConstraint.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition/Se" +
 			"tComparisonConstraint.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel), "PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition/Se" +
@@ -98,7 +98,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 			get
 			{
 				// Reads the player of the source role on this link. The role is declared with
-				// Multiplicity One, so a constraint takes part in at most one link of this kind.
+				// Multiplicity ZeroOne, so a constraint takes part in at most one link of this kind.
 				// The cast is a direct cast rather than "as", so a role player of another type
 				// throws instead of yielding null.
 				return ((global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraint)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition.SetComparisonConstraintDomainRoleId)));
@@ -194,8 +194,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static void SetDefinition(global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraint element, global::PrilaVio.ORMArchitect.Core.ObjectModel.Definition newDefinition)
 		{
-			// Setting a new Definition replaces the one currently linked, since both roles are
-			// declared with Multiplicity One. The replaced Definition is detached from this
+			// Setting a new Definition replaces the one currently linked, since a constraint has
+			// at most one Definition. The replaced Definition is detached from this
 			// constraint. Passing null removes the link.
 			Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition.SetComparisonConstraintDomainRoleId, newDefinition);
 		}
@@ -210,7 +210,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		public static global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition GetLinkToDefinition(global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraint setComparisonConstraintInstance)
 		{
 			global::System.Collections.Generic.IList<global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition>(setComparisonConstraintInstance, global::PrilaVio.ORMArchitect.Core.ObjectModel.SetComparisonConstraintHasDefinition.SetComparisonConstraintDomainRoleId);
-			// Both roles have Multiplicity One, so more than one link here means the store has
+			// A constraint has at most one Definition, so more than one link here means the store has
 			// broken the relationship's rules. The assert only fires in debug builds. In release
 			// builds the first link is returned and any extra links are silently ignored.
 			global::System.Diagnostics.Debug.Assert((links.Count <= 1), "Multiplicity of SetComparisonConstraint not obeyed.");
