@@ -1,4 +1,4 @@
-// Base relationships specialized by the relationships of this folder, and the survey answer interface.
+// Base relationships specialized by the relationships of this folder.
 using Microsoft.VisualStudio.Modeling;
 
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
@@ -92,19 +92,5 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// The contained grouping.
 		/// </summary>
 		public abstract ElementGrouping ChildGrouping { get; set; }
-	}
-}
-
-namespace PrilaVio.ORMArchitect.Framework.Shell.DynamicSurveyTreeGrid
-{
-	/// <summary>
-	/// Answers a survey question of the answer type T for an element.
-	/// </summary>
-	public interface IAnswerSurveyQuestion<T>
-	{
-		/// <summary>
-		/// The answer for the element, as the integer value of T.
-		/// </summary>
-		int AskQuestion(object contextElement);
 	}
 }
