@@ -55,10 +55,6 @@ namespace Microsoft.VisualStudio.Modeling
 		{
 		}
 
-		public DomainRoleAttribute(int order)
-		{
-		}
-
 		public string PropertyName { get; set; }
 		public string PropertyDisplayNameKey { get; set; }
 		public PropagatesCopyOption PropagatesCopy { get; set; }

@@ -88,7 +88,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <summary>
 		/// Gets or sets the linked element for the <see cref="CardinalityConstraint">CardinalityConstraint</see> role.
 		/// </summary>
-		[DomainRole(0, PropertyName = "Definition", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Cardi" +
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "Definition", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Cardi" +
 			"nalityConstraint.PropertyDisplayName", Multiplicity = Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Cardi" +
 			"nalityConstraint.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel), "PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
@@ -137,7 +137,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <summary>
 		/// Gets or sets the linked element for the <see cref="Definition">Definition</see> role.
 		/// </summary>
-		[DomainRole(1, PropertyName = "CardinalityConstraint", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Defini" +
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "CardinalityConstraint", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Defini" +
 			"tion.PropertyDisplayName", PropagatesDelete = true, Multiplicity = Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.CardinalityConstraintHasDefinition/Defini" +
 			"tion.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel), "PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]

@@ -88,7 +88,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <summary>
 		/// Gets or sets the linked element for the <see cref="ElementGrouping">ElementGrouping</see> role.
 		/// </summary>
-		[DomainRole(0, PropertyName = "Definition", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Groupin" +
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "Definition", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Groupin" +
 			"g.PropertyDisplayName", Multiplicity = Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Groupin" +
 			"g.DisplayName", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel), "PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
@@ -137,7 +137,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <summary>
 		/// Gets or sets the linked element for the <see cref="Definition">Definition</see> role.
 		/// </summary>
-		[DomainRole(1, PropertyName = "Grouping", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Definit" +
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "Grouping", PropertyDisplayNameKey = "PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Definit" +
 			"ion.PropertyDisplayName", PropagatesDelete = true, Multiplicity = Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("PrilaVio.ORMArchitect.Core.ObjectModel.ElementGroupingHasDefinition/Definit" +
 			"ion.Description", typeof(global::PrilaVio.ORMArchitect.Core.ObjectModel.ORMCoreDomainModel), "PrilaVio.ORMArchitect.Core.GeneratedCode.CoreDomainModelResx")]
