@@ -356,7 +356,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 				// Compares target against each link's error end with target.Equals. If target is
 				// null and any candidate exists, this throws NullReferenceException. Example:
 				// value S linked to error A matches for A and for no other error.
-				if (target.Equals((global::PrilaVio.ORMArchitect.Core.ObjectModel.CalculatedPathValueRequiresAggregationContextError)link.AggregationContextRequiredError))
+				if (target.Equals(link.AggregationContextRequiredError))
 				{
 					// Keeps the link itself rather than the error, so callers can inspect or
 					// delete the relationship.
@@ -385,7 +385,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 			{
 				// Applies the same Equals test as GetLinks, and likewise throws
 				// NullReferenceException when target is null and a candidate exists.
-				if (target.Equals((global::PrilaVio.ORMArchitect.Core.ObjectModel.CalculatedPathValueRequiresAggregationContextError)link.AggregationContextRequiredError))
+				if (target.Equals(link.AggregationContextRequiredError))
 				{
 					// Returns the first link whose error end is target. Under the
 					// one-link-per-value rule, it is the only one that can match.

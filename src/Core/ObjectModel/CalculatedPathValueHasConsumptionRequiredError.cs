@@ -361,7 +361,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 				// Matches on target.Equals against each link's error end. If target is null and
 				// any candidate exists, this throws NullReferenceException. Example: source S with
 				// one link to error E gives one match for E and none for any other error.
-				if (target.Equals((global::PrilaVio.ORMArchitect.Core.ObjectModel.CalculatedPathValueMustBeConsumedError)link.ConsumptionRequiredError))
+				if (target.Equals(link.ConsumptionRequiredError))
 				{
 					// Adds the link itself rather than the error, so callers can inspect or delete
 					// the relationship.
@@ -391,7 +391,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 			{
 				// Applies the same Equals test as GetLinks, with the same NullReferenceException
 				// when target is null and a candidate exists.
-				if (target.Equals((global::PrilaVio.ORMArchitect.Core.ObjectModel.CalculatedPathValueMustBeConsumedError)link.ConsumptionRequiredError))
+				if (target.Equals(link.ConsumptionRequiredError))
 				{
 					// Returns the first link whose error end is target. With at most one link per
 					// value, this is the only possible match.

@@ -49,7 +49,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <param name="source">ElementGrouping to use as the source of the relationship.</param>
 		/// <param name="target">ElementGroupingDuplicateNameError to use as the target of the relationship.</param>
 		public ElementGroupingHasDuplicateNameError(ElementGrouping source, ElementGroupingDuplicateNameError target)
-			: base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(ElementGroupingHasDuplicateNameError.GroupingDomainRoleId, source), new RoleAssignment(ElementGroupingHasDuplicateNameError.DuplicateNameErrorDomainRoleId, target) }, (PropertyAssignment[])null)
+			: base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(ElementGroupingHasDuplicateNameError.GroupingDomainRoleId, source), new RoleAssignment(ElementGroupingHasDuplicateNameError.DuplicateNameErrorDomainRoleId, target) }, null)
 		{
 		}
 
@@ -59,7 +59,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <param name="store">Store where new link is to be created.</param>
 		/// <param name="roleAssignments">List of relationship role assignments.</param>
 		public ElementGroupingHasDuplicateNameError(Store store, params RoleAssignment[] roleAssignments)
-			: base((store != null ? store.DefaultPartitionForClass(DomainClassId) : null), roleAssignments, (PropertyAssignment[])null)
+			: base((store != null ? store.DefaultPartitionForClass(DomainClassId) : null), roleAssignments, null)
 		{
 		}
 
@@ -80,7 +80,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		/// <param name="partition">Partition where new link is to be created.</param>
 		/// <param name="roleAssignments">List of relationship role assignments.</param>
 		public ElementGroupingHasDuplicateNameError(Partition partition, params RoleAssignment[] roleAssignments)
-			: base(partition, roleAssignments, (PropertyAssignment[])null)
+			: base(partition, roleAssignments, null)
 		{
 		}
 

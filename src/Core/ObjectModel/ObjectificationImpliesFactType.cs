@@ -223,9 +223,8 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 		public static global::System.Collections.ObjectModel.ReadOnlyCollection<ObjectificationImpliesFactType> GetLinksToImpliedFactTypeCollection(global::PrilaVio.ORMArchitect.Core.ObjectModel.Objectification impliedByObjectificationInstance)
 		{
 			// Returns the link objects rather than the FactTypes, in the order the store keeps
-			// them. The cast requires GetElementLinks to hand back a ReadOnlyCollection at run
-			// time.
-			return (global::System.Collections.ObjectModel.ReadOnlyCollection<ObjectificationImpliesFactType>)DomainRoleInfo.GetElementLinks<ObjectificationImpliesFactType>(impliedByObjectificationInstance, ObjectificationImpliesFactType.ImpliedByObjectificationDomainRoleId);
+			// them.
+			return DomainRoleInfo.GetElementLinks<ObjectificationImpliesFactType>(impliedByObjectificationInstance, ObjectificationImpliesFactType.ImpliedByObjectificationDomainRoleId);
 		}
 		#endregion // GetLinksToImpliedFactTypeCollection
 		#region GetLinkToImpliedByObjectification(FactType target)
