@@ -14,8 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
-using System.Drawing.Design;
-using System.Windows.Forms;
 
 using Microsoft.VisualStudio.Modeling;
 

@@ -12,20 +12,11 @@ using System.Runtime;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Drawing.Design;
-using System.Windows.Forms;
-using System.Windows.Forms.Design;
 using Microsoft.VisualStudio.Modeling;
-using Microsoft.VisualStudio.Shell;
-using Microsoft.VisualStudio.Shell.Interop;
-using EnvDTE;
 using System.ComponentModel.Design.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Collections;
-using IServiceProvider = System.IServiceProvider;
-using Label = System.Windows.Forms.Label;
-using TextBox = System.Windows.Forms.TextBox;
 
 namespace PrilaVio.ORMArchitect.Core.ObjectModel
 {

@@ -19,8 +19,6 @@ using System.Security.Policy;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using Microsoft.VisualStudio.Shell;
-using Microsoft.VisualStudio.TextManager.Interop;
 using PrilaVio.ORMArchitect.Framework;
 using PrilaVio.ORMArchitect.Core.ObjectModel;
 
