@@ -295,7 +295,7 @@ namespace PrilaVio.ORMArchitect.ORMAbstractionToConceptualDatabaseBridge
 	#endregion
 	#region MappingCustomizationModelHasDefaultReferenceModeNaming relationship
 	/// <summary>
-	/// An ordered list of RefeerenceMode naming options for formatting names when converting an ORM2 model with RefModeKindSpecifier to a relational model.
+	/// An ordered list of ReferenceMode naming options for formatting names when converting an ORM2 model with RefModeKindSpecifier to a relational model.
 	/// </summary>
 	[DomainObjectId("93737680-42d1-4453-bd79-d143406648ce")]
 	[DomainRelationship(IsEmbedding=true)]

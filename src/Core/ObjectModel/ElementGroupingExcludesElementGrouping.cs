@@ -279,7 +279,7 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 			return null;
 		}
 #endregion
-		#region Organization Concept
+		#region IAnswerSurveyQuestion<SurveyGroupingReferenceType> Implementation
 		/// <summary>
 		/// SurveyQuestion method adapter for the GroupingReferenceType column
 		/// </summary>
@@ -298,6 +298,6 @@ namespace PrilaVio.ORMArchitect.Core.ObjectModel
 			// value.
 			return AskGroupingReferenceTypeQuestion(contextElement);
 		}
-		#endregion // Organization Concept
+		#endregion // IAnswerSurveyQuestion<SurveyGroupingReferenceType> Implementation
 	}
 }
